@@ -20,6 +20,7 @@ public class CAdmob : MonoBehaviour
 
     public void ShowAds()
     {
+        Count++;
         if (interstial.IsLoaded() && Count >= 2)
         {
             // Resetting makes the next ad wait until Count reaches 2 again.
